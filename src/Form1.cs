@@ -87,9 +87,9 @@ namespace matrisTest
 
         public void loadData()
         {
-            stProces.Read(@"E:\visual 20115\matrisTest\matrisTest\Doc\DocName.txt");
-            StreamReader st = new StreamReader(@"E:\visual 20115\matrisTest\matrisTest\Classes\input1.txt");
-            StreamReader st2 = new StreamReader(@"E:\visual 20115\matrisTest\matrisTest\Classes\input2.txt");
+            stProces.Read(@"Doc\DocName.txt");
+            StreamReader st = new StreamReader(@"Classes\input1.txt");
+            StreamReader st2 = new StreamReader(@"Classes\input2.txt");
              m1 = new Matrix(3, 3);
             string line1;
             int c = 0;
