@@ -68,7 +68,7 @@ namespace matrisTest
         private void Det3erminan_Click(object sender, EventArgs e)
         {
             double res1 = m1.Det3();
-            label1.Text = "Det3erminan of matrix 1 is : Det3"+ Convert.ToString(res1) + "\n";
+            label1.Text = "Det3erminan of matrix 1 is : "+ Convert.ToString(res1) + "\n";
             double res2 = m2.Det3();
             label1.Text += "Det3erminan of matrix 2 is : " + Convert.ToString(res2);
         }

@@ -48,5 +48,11 @@ namespace matrisTest.Tests
         {
             Assert.Equal("the matrix 1 multi to matrix 2 is : \n\n7  9  11  \n\n5  7  10  \n\n16  18  17  \n\n", Click("multi"));
         }
+
+        [Fact]
+        public void Determinan_ShowsEachDeterminantAsANumber()
+        {
+            Assert.Equal("Det3erminan of matrix 1 is : 1\nDet3erminan of matrix 2 is : 6", Click("determinan"));
+        }
     }
 }
