@@ -83,6 +83,16 @@ namespace matrisTest
             Matrix m4 = m3.Hamsaz();
             Matrix m5 = m4.Taran();
             Matrix m6 = 1 / res * m5;
+            label1.Text = "the matrix 1 reversed is : \n\n";
+            for (int i = 0; i < 3; i++)
+            {
+                for (int j = 0; j < 3; j++)
+                {
+                    label1.Text += Convert.ToString(m6.Data[i, j]) + "  ";
+                }
+                label1.Text += "\n\n";
+
+            }
         }
 
         public void loadData()

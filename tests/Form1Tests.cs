@@ -54,5 +54,11 @@ namespace matrisTest.Tests
         {
             Assert.Equal("Det3erminan of matrix 1 is : 1\nDet3erminan of matrix 2 is : 6", Click("determinan"));
         }
+
+        [Fact]
+        public void Reversed_ShowsInverseOfMatrix1()
+        {
+            Assert.Equal("the matrix 1 reversed is : \n\n-24  18  5  \n\n20  -15  -4  \n\n-5  4  1  \n\n", Click("reversed"));
+        }
     }
 }
