@@ -113,6 +113,7 @@ namespace matrisTest
                     m1.InsertData(c, i, double.Parse(arrlin[i]));
                 c++;
             }
+            st.Close();
              m2 = new Matrix(3, 3);
              c = 0;
             while ((line1 = st2.ReadLine()) != null)
@@ -122,6 +123,7 @@ namespace matrisTest
                     m2.InsertData(c, i, double.Parse(arrlin[i]));
                 c++;
             }
+            st2.Close();
         }
     }
 }

@@ -18,16 +18,18 @@ namespace matrisTest.Classes
         /// </summary>
         public void Read(string path)
         {
-            StreamReader sr = new StreamReader(path);
-            string line;
-
-            while ((line = sr.ReadLine()) != null)
+            using (StreamReader sr = new StreamReader(path))
             {
-                totalString += line;
+                string line;
 
-                for (int j = 0; j < line.Length; j++)
+                while ((line = sr.ReadLine()) != null)
                 {
-                    listChar.Add(line[j]);
+                    totalString += line;
+
+                    for (int j = 0; j < line.Length; j++)
+                    {
+                        listChar.Add(line[j]);
+                    }
                 }
             }
 
