@@ -70,7 +70,7 @@ namespace matrisTest {
             determinan.TabIndex = 3;
             determinan.Text = "DETEMINAN";
             determinan.UseVisualStyleBackColor = true;
-            determinan.Click += Det3erminan_Click;
+            determinan.Click += determinan_Click;
             // 
             // reversed
             // 

@@ -65,7 +65,7 @@ namespace matrisTest
             }
         }
 
-        private void Det3erminan_Click(object sender, EventArgs e)
+        private void determinan_Click(object sender, EventArgs e)
         {
             double res1 = m1.Det3();
             label1.Text = "Det3erminan of matrix 1 is : "+ Convert.ToString(res1) + "\n";
